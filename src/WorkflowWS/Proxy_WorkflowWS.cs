@@ -58,6 +58,15 @@ namespace Cytemex.MyWorkflowFeature.WorkflowWS {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cytemex.com")]
+    public class ReportItems {
+    }
+    
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cytemex.com")]
     public class Schedule {
         
         private int maximumRepeatsField;
@@ -131,6 +140,20 @@ namespace Cytemex.MyWorkflowFeature.WorkflowWS {
                 this.endTimeField = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cytemex.com")]
+    public enum RepeatInterval {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cytemex.com")]
+    public enum EndScheduleOn {
     }
     
     /// <remarks/>
@@ -710,6 +733,13 @@ namespace Cytemex.MyWorkflowFeature.WorkflowWS {
                 this.taskTypeField = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://cytemex.com")]
+    public enum TaskType {
     }
     
     /// <remarks/>
