@@ -22,6 +22,7 @@ public class WorkflowService : IDisposable
     private static readonly XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
     private static readonly XNamespace service = "http://cytemex.com";
     private readonly HttpListener listener = new HttpListener();
+    private readonly List<WorkflowRecord> records = new List<WorkflowRecord>();
 
     /// <summary>Starts serving the web application of that URL, e.g. http://localhost:8088/.</summary>
     public WorkflowService(string webApplicationUrl)
@@ -88,7 +89,7 @@ public class WorkflowService : IDisposable
         catch (Exception e)
         {
             did = "fault: " + e.Message;
-            body = new XElement(soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", e.Message));
+            body = new XElement(soap + "Fault", new XElement("faultcode", "soap:Server"), new XElement("faultstring", e.Message), new XElement("detail"));
             context.Response.StatusCode = 500;
         }
         string line = operation + " as " + account + ": " + did;
@@ -129,6 +130,36 @@ public class WorkflowService : IDisposable
                     XmlConvert.ToBoolean(argument(call, "createTasksAndHistoryLists")));
             case "DeleteWorkflow":
                 return deleteWorkflow(web, guid(call, "listID"), guid(call, "workflowAssociationID"));
+            case "Create":
+                WorkflowRecord created = new WorkflowRecord
+                {
+                    List = web.Lists[guid(call, "list")].ID,
+                    Item = guid(call, "item"),
+                    Id = Guid.NewGuid(),
+                    Name = argument(call, "name"),
+                    State = argument(call, "workflowState"),
+                    Started = date(call, "startedDate"),
+                    Modified = date(call, "modifiedDate"),
+                    Outcome = argument(call, "itemOutcome")
+                };
+                this.records.Add(created);
+                response.Add(new XElement(service + "CreateResult", created.Id));
+                return "created workflow " + created.Id + " '" + created.Name + "' (" + created.State + ") on item " + created.Item + ", started " + created.Started.ToString("s");
+            case "UpdateNotification":
+            case "ValidateAssociationNotification":
+                WorkflowRecord updated = this.notify(call);
+                return "workflow " + updated.Id + " is now " + updated.Outcome + ", modified " + updated.Modified.ToString("s");
+            case "Close":
+                WorkflowRecord closed = this.notify(call);
+                closed.State = "Completed";
+                return "workflow " + closed.Id + " is " + closed.State + ", " + closed.Outcome + ", modified " + closed.Modified.ToString("s");
+            case "ValidateAssociation":
+                Guid listID = guid(call, "listID");
+                Guid associationID = guid(call, "workflowAssociationID");
+                bool valid = web.Lists.Any(l => l.ID == listID && l.WorkflowAssociations.Any(a => a.BaseId == associationID))
+                    && isWellFormed(new StringReader(argument(call, "workflowXOML")));
+                response.Add(new XElement(service + "ValidateAssociationResult", valid));
+                return "workflow " + associationID + " is " + (valid ? "valid" : "not valid");
             default:
                 throw new ArgumentException("The service has no operation named '" + call.Name.LocalName + "'.");
         }
@@ -168,6 +199,22 @@ public class WorkflowService : IDisposable
         return "deleted '" + association.Name + "' from '" + list.Title + "'";
     }
 
+    /// <summary>Sets the modified date and outcome of the record that the call names.</summary>
+    private WorkflowRecord notify(XElement call)
+    {
+        Guid list = guid(call, "list");
+        Guid item = guid(call, "item");
+        Guid id = guid(call, "workflow");
+        WorkflowRecord record = this.records.Find(r => r.List == list && r.Item == item && r.Id == id);
+        if (record == null)
+        {
+            throw new ArgumentException("No workflow " + id + " is recorded on item " + item + " of list " + list + ".");
+        }
+        record.Modified = date(call, "modifiedDate");
+        record.Outcome = argument(call, "itemOutcome");
+        return record;
+    }
+
     private static void ensureList(SPWeb web, string title, SPListTemplateType templateType)
     {
         if (!web.Lists.Any(l => l.Title == title))
@@ -202,6 +249,24 @@ public class WorkflowService : IDisposable
     private static Guid guid(XElement call, string name)
     {
         return new Guid(argument(call, name));
+    }
+
+    private static DateTime date(XElement call, string name)
+    {
+        return XmlConvert.ToDateTime(argument(call, name), XmlDateTimeSerializationMode.RoundtripKind);
+    }
+
+    /// <summary>A workflow that a caller recorded on a list item.</summary>
+    private class WorkflowRecord
+    {
+        public Guid List;
+        public Guid Item;
+        public Guid Id;
+        public string Name;
+        public string State;
+        public DateTime Started;
+        public DateTime Modified;
+        public string Outcome;
     }
 }
 }
