@@ -84,15 +84,28 @@ public class SPWeb
     public SPListCollection Lists { get; private set; }
 }
 
-public class SPListCollection : IEnumerable<SPList>
+/// <summary>A collection of the object model, enumerable in the order its items were added.</summary>
+public abstract class SPBaseCollection<T> : IEnumerable<T>
 {
-    private readonly List<SPList> lists = new List<SPList>();
+    protected readonly List<T> Items = new List<T>();
 
+    public IEnumerator<T> GetEnumerator()
+    {
+        return this.Items.GetEnumerator();
+    }
+    IEnumerator IEnumerable.GetEnumerator()
+    {
+        return this.GetEnumerator();
+    }
+}
+
+public class SPListCollection : SPBaseCollection<SPList>
+{
     public SPList this[string title]
     {
         get
         {
-            SPList list = this.lists.Find(l => l.Title == title);
+            SPList list = this.Items.Find(l => l.Title == title);
             if (list == null)
             {
                 throw new ArgumentException("The web has no list titled '" + title + "'.");
@@ -104,7 +117,7 @@ public class SPListCollection : IEnumerable<SPList>
     {
         get
         {
-            SPList list = this.lists.Find(l => l.ID == id);
+            SPList list = this.Items.Find(l => l.ID == id);
             if (list == null)
             {
                 throw new ArgumentException("The web has no list with id " + id + ".");
@@ -115,20 +128,12 @@ public class SPListCollection : IEnumerable<SPList>
     public Guid Add(string title, string description, SPListTemplateType templateType)
     {
         SPList list = new SPList(title, this);
-        this.lists.Add(list);
+        this.Items.Add(list);
         return list.ID;
     }
     internal void Remove(SPList list)
     {
-        this.lists.Remove(list);
-    }
-    public IEnumerator<SPList> GetEnumerator()
-    {
-        return this.lists.GetEnumerator();
-    }
-    IEnumerator IEnumerable.GetEnumerator()
-    {
-        return this.GetEnumerator();
+        this.Items.Remove(list);
     }
 }
 
@@ -154,22 +159,12 @@ public class SPList
     }
 }
 
-public class SPFieldCollection : IEnumerable<SPField>
+public class SPFieldCollection : SPBaseCollection<SPField>
 {
-    private readonly List<SPField> fields = new List<SPField>();
-
     public string Add(string strDisplayName, SPFieldType type, bool bRequired)
     {
-        this.fields.Add(new SPField(strDisplayName, type));
+        this.Items.Add(new SPField(strDisplayName, type));
         return strDisplayName;
-    }
-    public IEnumerator<SPField> GetEnumerator()
-    {
-        return this.fields.GetEnumerator();
-    }
-    IEnumerator IEnumerable.GetEnumerator()
-    {
-        return this.GetEnumerator();
     }
 }
 
@@ -200,34 +195,22 @@ public enum SPFieldType
 namespace Microsoft.SharePoint.Workflow
 {
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Globalization;
 
-public class SPWorkflowAssociationCollection : IEnumerable<SPWorkflowAssociation>
+public class SPWorkflowAssociationCollection : SPBaseCollection<SPWorkflowAssociation>
 {
-    private readonly List<SPWorkflowAssociation> associations = new List<SPWorkflowAssociation>();
-
     /// <summary>Answers null when no association has that name.</summary>
     public SPWorkflowAssociation GetAssociationByName(string name, CultureInfo culture)
     {
-        return this.associations.Find(a => string.Compare(a.Name, name, true, culture) == 0);
+        return this.Items.Find(a => string.Compare(a.Name, name, true, culture) == 0);
     }
     public void Add(SPWorkflowAssociation association)
     {
-        this.associations.Add(association);
+        this.Items.Add(association);
     }
     public void Remove(SPWorkflowAssociation association)
     {
-        this.associations.Remove(association);
-    }
-    public IEnumerator<SPWorkflowAssociation> GetEnumerator()
-    {
-        return this.associations.GetEnumerator();
-    }
-    IEnumerator IEnumerable.GetEnumerator()
-    {
-        return this.GetEnumerator();
+        this.Items.Remove(association);
     }
 }
 
