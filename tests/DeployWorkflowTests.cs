@@ -52,6 +52,7 @@ public class DeployWorkflowTests
     public void AMissingDefinitionThrowsBeforeAnyListIsCreated()
     {
         SPWeb web = Host.NewWeb("CORP\\svc");
+        // Reading the receiver installs the feature, so that happens before the definition is removed.
         SPFeatureReceiver receiver = Host.Receiver;
         File.Delete(FeatureHost.Program.FeatureFolder + "workflow.nwf");
         try

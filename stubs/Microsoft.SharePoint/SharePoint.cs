@@ -105,25 +105,24 @@ public class SPListCollection : SPBaseCollection<SPList>
     {
         get
         {
-            SPList list = this.Items.Find(l => l.Title == title);
-            if (list == null)
-            {
-                throw new ArgumentException("The web has no list titled '" + title + "'.");
-            }
-            return list;
+            return this.find(l => l.Title == title, "titled '" + title + "'");
         }
     }
     public SPList this[Guid id]
     {
         get
         {
-            SPList list = this.Items.Find(l => l.ID == id);
-            if (list == null)
-            {
-                throw new ArgumentException("The web has no list with id " + id + ".");
-            }
-            return list;
+            return this.find(l => l.ID == id, "with id " + id);
         }
+    }
+    private SPList find(Predicate<SPList> match, string which)
+    {
+        SPList list = this.Items.Find(match);
+        if (list == null)
+        {
+            throw new ArgumentException("The web has no list " + which + ".");
+        }
+        return list;
     }
     public Guid Add(string title, string description, SPListTemplateType templateType)
     {
